@@ -1,27 +1,15 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Areas_ush5_Views_Login_Agreement), @"mvc.1.0.view", @"/Areas/ush5/Views/Login/Agreement.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {
-    using QuateMex.Util;
-    using QuateMex.Models.View;
-    using QuateMex.Ext.Views;
-    using QuateMex.Ext.Views.Forms;
-    using QuateMex.Ext.Views.Cateries;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
-    using QuateMex;
-    using QuateMex.BLL.DataAPI.SYNOVO;
     using Microsoft.AspNetCore.Http;
     using Microsoft.AspNetCore.Mvc.Localization;
-    using QuateMex.Ext.HTags;
-    using QuateMex.Util;
     using System.Threading.Tasks;
-    using Us.Core.Entity.AppModels;
-    using Us.Core.Entity.Common;
-    using Us.Core.Entity.DB;
     using Us.Core.FrameWork.UsTools;
-    using Us.Core.FrameWork.UsTools.WebMVC;
     #line hidden
     /// <summary>
     /// These hashes must match the two Razor sources this class renders. When runtime compilation

@@ -17,7 +17,6 @@ namespace AspNetCoreGeneratedDocument
     using global::Us.Core.FrameWork.UsTools;
     using global::Us.Core.Entity;
     using global::Us.Core.FrameWork.UsDBTools;
-    using global::Us.Core.FrameWork.UsTools.WebMVC;
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"90d6b09a555ba7198bd385b200914bd251884918e7ceba3e20a2034813be9f40", @"/Areas/uscore/Views/Register/Index.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"2904f806fef26776584a2016d6f7611b15bddb3ca806a4de346234e24c1db0e4", @"/Areas/uscore/_ViewImports.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute(@"Identifier", @"/Areas/uscore/Views/Register/Index.cshtml")]

@@ -26,21 +26,18 @@ using Microsoft.AspNetCore.Mvc.Localization;
 #nullable disable
 #nullable restore
 #line 3 "E:\EccPlat\EccPlat\WebApp\Areas\us_core\Views\_ViewImports.cshtml"
-using Us.Core.EntityCommon.Data;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 4 "E:\EccPlat\EccPlat\WebApp\Areas\us_core\Views\_ViewImports.cshtml"
-using Us.Standard.UsTools.Basic.Json;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 5 "E:\EccPlat\EccPlat\WebApp\Areas\us_core\Views\_ViewImports.cshtml"
-using Us.Standard.UsTools.Basic;
 
 #line default
 #line hidden

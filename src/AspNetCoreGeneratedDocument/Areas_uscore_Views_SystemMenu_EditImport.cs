@@ -26,7 +26,6 @@ using System;
     using Microsoft.AspNetCore.Razor.Runtime.TagHelpers;
 #nullable restore
 #line 1 "/Areas/uscore/Views/SystemMenu/EditImport.cshtml"
-using Us.Core.FrameWork.UsDBTools.LinqOrm.XM;
 
 #line default
 #line hidden

@@ -9,7 +9,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.DataAnnotations;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
-    using UsCore;
     // These hashes are the SHA-256 of the view source and of the area imports file. The second one
     // must match the hash recorded on the imports page class.
     [Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"7b1498d2d0f8de1356263b56ffdc915d2df11c69f1d197e8db02fb2542c50e8c", @"/Areas/uscore/Views/UserRole/List.cshtml")]

@@ -11,7 +11,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.DataAnnotations;
     using Microsoft.AspNetCore.Mvc.RazorPages;
     #line 3 "/Areas/uscore/_ViewImports.cshtml"
-    using global::Us.Core.ViewModels;
 
     #line default
     #line hidden
@@ -26,7 +25,6 @@ using Microsoft.AspNetCore.Http;
 #nullable disable
 #nullable restore
 #line 1 "/Areas/uscore/Views/SysDepartment/EditImport.cshtml"
-using UsUser = Us.Standard.UsTools.UsUser;
 
 #line default
 #line hidden

@@ -25,7 +25,6 @@ namespace AspNetCoreGeneratedDocument
     using global::Microsoft.AspNetCore.Localization;
     using Microsoft.AspNetCore.Razor.TagHelpers;
     using Microsoft.AspNetCore.Http.Features;
-    using Microsoft.Extensions.Features;
 #nullable disable
 
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Areas/uscore/Views/SystemDictionary/EditImport.cshtml")]

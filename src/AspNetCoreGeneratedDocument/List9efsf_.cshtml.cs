@@ -25,7 +25,6 @@ using Us.Core.Web;
 #nullable disable
 #nullable restore
 #line 4 "Z:\code\RalraDex\Us.Standard\Us.Core3.1\Us.Core.Web\Areas\uscore\_ViewImports.cshtml"
-using Us.Core.FrameWork.UsWebHtml;
 
 #line default
 #line hidden
@@ -39,7 +38,6 @@ using Us.Core.FrameWork.UsTools;
 #nullable disable
 #nullable restore
 #line 6 "Z:\code\RalraDex\Us.Standard\Us.Core3.1\Us.Core.Web\Areas\uscore\_ViewImports.cshtml"
-using Us.Core.FrameWork.UsTools.WebMVC;
 
 #line default
 #line hidden
@@ -60,7 +58,6 @@ using Us.Core.FrameWork.UsOBasic;
 #nullable disable
 #nullable restore
 #line 9 "Z:\code\RalraDex\Us.Standard\Us.Core3.1\Us.Core.Web\Areas\uscore\_ViewImports.cshtml"
-using Us.Core.Web.Areas.uscore.Models;
 
 #line default
 #line hidden

@@ -17,7 +17,6 @@ using Us.Core.Entity;
 #nullable disable
 #nullable restore
 #line 2 "/Areas/uscore/_ViewImports.cshtml"
-using Us.Core.FrameWork.UsDBTools.LinqOrm.XM;
 
 #line default
 #line hidden
@@ -38,14 +37,12 @@ using Us.Core.FrameWork.UsTools;
 #nullable disable
 #nullable restore
 #line 5 "/Areas/uscore/_ViewImports.cshtml"
-using Us.Core.FrameWork.UsTools.WebMVC;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 6 "/Areas/uscore/_ViewImports.cshtml"
-using Us.Standard.UsTools.Basic;
 
 #line default
 #line hidden

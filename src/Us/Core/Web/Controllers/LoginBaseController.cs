@@ -7,7 +7,6 @@ using Us.Core.FrameWork.UsTools;
 using System.IO;
 using Us.Core.Resources;
 using Us.Core.FrameWork.UsOBasic;
-using Us.Core.FrameWork.UsTools.WebMVC;
 using Us.Standard.UsTools.Core;
 using Us.Core.FrameWork.Utils;
 using Us.Standard.UsTools;

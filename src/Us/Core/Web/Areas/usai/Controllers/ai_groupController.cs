@@ -134,7 +134,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
             // deletes by.
             this.UsUserMVCToolsDictToEntityKU(kss_del_entity, true);
             _apiresult = res.DeleteByEntity(kss_del_entity);
-            sModeInfo = UsConst.sHTMLDetelestr + sModeName + "[" + del_entity.id + "]";
+            sModeInfo = UsConst.sHTMLDetelestr + sModeName + "[" + kss_del_entity.id + "]";
             this.LogKss(_funcKey, sModeInfo, entity);
             _apiresult = KSControlTools.UsReturnAPIResult(_apiresult, sModeInfo);
             return KSControlTools.Ok(_apiresult);

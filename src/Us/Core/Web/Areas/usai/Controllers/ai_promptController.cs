@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Us.Core.Entity;
 
 using Us.Core.FrameWork;
-using Us.Core.FrameWork.Attr;
 using Us.Core.FrameWork.UsOBasic;
 using Us.Core.FrameWork.UsTools;
 using Us.Core.FrameWork.Utils;
@@ -139,7 +138,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         {
             base.UsUserMVCToolsDictToEntityKU(kss_del_entity, true);
             _apiresult = res.DeleteByEntity(kss_del_entity);
-            sModeInfo = UsConst.sHTMLDetelestr + sModeName + "[" + del_entity.id + "]";
+            sModeInfo = UsConst.sHTMLDetelestr + sModeName + "[" + kss_del_entity.id + "]";
 
             //保存日志
             base.LogKss(_funcKey, sModeInfo, entity, false);

@@ -14,7 +14,6 @@ using Us.Core.FrameWork.Utils;
 using Us.Core.FrameWork.UsOBasic;
 
 using Us.Core.FrameWork.UsDBTools;
-using Us.Core.Ext.EMail;
 
 
 

@@ -7,10 +7,7 @@ using Us.Core.FrameWork;
 using Us.Core.FrameWork.UsOBasic;
 using Us.Core.FrameWork.UsTools;
 using Us.Standard.UsTools;
-using Us.Standard.UsTools.Core.DateExten;
-using Us.Standard.UsTools.Core.JsonExten;
 using Us.Standard.UsTools.Core;
-using Us.Standard.UsTools.UsFile;
 using Microsoft.AspNetCore.Localization;
 
 using System.Text.Encodings.Web;

@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Us.Core.Entity;
 
-using Us.Core.Web.Areas.us.Controllers;
 using Us.Core.FrameWork.UsOBasic;
 using Us.Core.FrameWork.UsTools;
 using Us.Core.FrameWork;

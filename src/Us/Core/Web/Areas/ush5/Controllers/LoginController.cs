@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Mvc.Rendering;
 using Us.Core.Entity;
 using Us.Core.FrameWork.UsOBasic;
 using Us.Core.FrameWork.UsTools;
-using Us.Core.FrameWork.UsTools.WebMVC;
 using Us.Core.FrameWork.Utils;
 using Us.Standard.UsTools;
 

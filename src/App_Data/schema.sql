@@ -1,0 +1,13 @@
+CREATE TABLE IF NOT EXISTS tb_usertoken (id INTEGER PRIMARY KEY, token TEXT UNIQUE, userid TEXT, username TEXT, oid TEXT, isadmin INTEGER DEFAULT 0, tstate INTEGER DEFAULT 0, tendtime TEXT);
+CREATE TABLE IF NOT EXISTS tb_systemlog (id INTEGER PRIMARY KEY, userid TEXT, username TEXT, logmodel TEXT, logtitle TEXT, createdate TEXT);
+CREATE TABLE IF NOT EXISTS tb_syscollection (id INTEGER PRIMARY KEY, ckey TEXT, cmenuid TEXT);
+CREATE TABLE IF NOT EXISTS tb_sysnews (id INTEGER PRIMARY KEY, nname TEXT, ninfo TEXT, isenable TEXT DEFAULT '1', createby TEXT, createdate TEXT);
+CREATE TABLE IF NOT EXISTS tb_systemmenu (id INTEGER PRIMARY KEY, menuid INTEGER, menuname TEXT, mnurl TEXT, mtarget TEXT, mguid TEXT, larryicon TEXT, showid INTEGER DEFAULT 0, isdel TEXT DEFAULT '0');
+CREATE TABLE IF NOT EXISTS tb_systemdictionary (id INTEGER PRIMARY KEY, codeof TEXT, codeid TEXT, codename TEXT);
+CREATE TABLE IF NOT EXISTS tb_pkb_tree (id INTEGER PRIMARY KEY, tid TEXT, tname TEXT, parentid INTEGER DEFAULT 0, showid INTEGER DEFAULT 0, isopen TEXT DEFAULT '0', description TEXT, createby TEXT, createdate TEXT, updatedate TEXT);
+CREATE TABLE IF NOT EXISTS tb_pkb_article (id INTEGER PRIMARY KEY, treeid INTEGER, aname TEXT, ainfo TEXT, createby TEXT, createdate TEXT, updatedate TEXT);
+CREATE TABLE IF NOT EXISTS tb_uploadfile (id INTEGER PRIMARY KEY, sfkey TEXT, sfname TEXT, sfsize TEXT, ssrc TEXT, sfext TEXT, userid TEXT, createdate TEXT);
+CREATE TABLE IF NOT EXISTS tb_ai_group (id INTEGER PRIMARY KEY, groupname TEXT);
+CREATE TABLE IF NOT EXISTS tb_ai_group_api (id INTEGER PRIMARY KEY, groupid INTEGER REFERENCES tb_ai_group(id), apiid TEXT);
+CREATE TABLE IF NOT EXISTS tb_ai_log (id INTEGER PRIMARY KEY, questioncontent TEXT);
+CREATE TABLE IF NOT EXISTS tb_ai_prompt (id INTEGER PRIMARY KEY, promptname TEXT, promptcontent TEXT);

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Us.Core.Entity;
+using Us.Core.FrameWork.UsDBTools;
+
+namespace Us.Core.FrameWork
+{
+    /// <summary>
+    /// A user's dashboard figures.
+    /// </summary>
+    public class AnalyService<T> : IAnalyService<T>
+    {
+        /// <summary>
+        /// key.oKey is a Us_DashboardInfo_Para; data holds the counts of what the program keeps
+        /// for that user.
+        /// </summary>
+        public APIResult GetAnaly(UsOtherKey key)
+        {
+            Us_DashboardInfo_Para pl = (Us_DashboardInfo_Para)key.oKey;
+            Dictionary<string, object> pars = new Dictionary<string, object> { ["@u"] = pl.userid, ["@k"] = pl.userid + "-1" };
+            int Count(string sql) => Convert.ToInt32(UsDBHelper.Scalar(sql, pars));
+            string sMenus = Convert.ToString(UsDBHelper.Scalar("select cmenuid from tb_syscollection where ckey=@k", pars));
+            Dictionary<string, object> data = new Dictionary<string, object>
+            {
+                ["oid"] = pl.oid,
+                ["userid"] = pl.userid,
+                ["collection"] = sMenus.Split(',', StringSplitOptions.RemoveEmptyEntries).Length,
+                ["news"] = Count("select count(*) from tb_sysnews where createby=@u"),
+                ["log"] = Count("select count(*) from tb_systemlog where userid=@u"),
+                ["pkbtree"] = Count("select count(*) from tb_pkb_tree where createby=@u"),
+                ["pkbarticle"] = Count("select count(*) from tb_pkb_article where createby=@u"),
+                ["upload"] = Count("select count(*) from tb_uploadfile where userid=@u")
+            };
+            return new APIResult() { data = data };
+        }
+    }
+}

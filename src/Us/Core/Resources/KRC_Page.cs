@@ -1,0 +1,24 @@
+namespace Us.Core.Resources
+{
+    /// <summary>
+    /// Page names.
+    /// </summary>
+    public static class KRC_Page
+    {
+        public static string Page_SystemButton = "系统按钮";
+        public static string Page_DashboardIndex = "后台首页";
+        public static string Page_PKB_Article = "个人知识库";
+        public static string Page_PKB_Tree = "知识分类";
+        public static string Page_UploadFile = "文件上传";
+    }
+
+    /// <summary>
+    /// Basic messages.
+    /// </summary>
+    public static class KRC_Basic
+    {
+        public static string CWeb_NoFileUploaded = "没有上传的文件";
+        public static string CWeb_Uploading = "正在上传第几块：";
+        public static string CWeb_SelectUploadFile = "请选择要上传的文件";
+    }
+}
