@@ -1,4 +1,5 @@
 using System.Net.Http;
+using System.Text.Json;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
@@ -75,6 +76,21 @@ namespace Us.Core.Web.Tests
                 c.DefaultRequestHeaders.Add("token", token);
             }
             return c;
+        }
+
+        /// <summary>
+        /// Posts form fields and answers the JSON reply.
+        /// </summary>
+        public static async Task<JsonElement> PostForm(HttpClient c, string url, params (string, string)[] fields)
+        {
+            HttpResponseMessage r = await c.PostAsync(url, new FormUrlEncodedContent(fields.Select(f => new KeyValuePair<string, string>(f.Item1, f.Item2))));
+            return await Json(r);
+        }
+
+        public static async Task<JsonElement> Json(HttpResponseMessage r)
+        {
+            Assert.Equal(System.Net.HttpStatusCode.OK, r.StatusCode);
+            return JsonDocument.Parse(await r.Content.ReadAsStringAsync()).RootElement;
         }
 
         protected override void Dispose(bool disposing)
