@@ -1,7 +1,7 @@
 using System;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Net.Http.Json;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
@@ -38,7 +38,7 @@ namespace Us.Standard.UsTools.Core
             using CancellationTokenSource cts = new CancellationTokenSource(TimeSpan.FromSeconds(set.timeout > 0 ? set.timeout : 100));
             HttpRequestMessage msg = new HttpRequestMessage(HttpMethod.Post, set.url)
             {
-                Content = JsonContent.Create(new { request.question, userid = user?.userid, set.model })
+                Content = new StringContent(UsJSONTools.SerializeObject(new { request.question, userid = user?.userid, set.model }), Encoding.UTF8, "application/json")
             };
             if (!string.IsNullOrEmpty(set.key))
             {
