@@ -1,4 +1,3 @@
-using System;
 using Us.Standard.UsTools;
 
 namespace Us.Core.Entity

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using Us.Core.Entity;
 using Us.Core.FrameWork.UsDBTools;

@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using System.Reflection;
 using Us.Core.Entity;
 using Us.Core.FrameWork.UsDBTools;

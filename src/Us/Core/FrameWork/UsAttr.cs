@@ -1,5 +1,3 @@
-using System;
-
 namespace Us.Core.FrameWork
 {
     public enum AttrType

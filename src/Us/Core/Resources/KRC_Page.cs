@@ -18,7 +18,7 @@ namespace Us.Core.Resources
     public static class KRC_Basic
     {
         public static string CWeb_NoFileUploaded = "没有上传的文件";
-        public static string CWeb_Uploading = "正在上传第几块：";
+        public static string CWeb_Uploading = "已上传分块：";
         public static string CWeb_SelectUploadFile = "请选择要上传的文件";
     }
 }

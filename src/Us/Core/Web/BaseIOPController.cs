@@ -1,5 +1,4 @@
 using Us.Core.Entity;
-using Us.Core.FrameWork;
 using Us.Core.FrameWork.UsOBasic;
 
 namespace Us.Core.Web

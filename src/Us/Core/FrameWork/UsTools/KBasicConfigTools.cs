@@ -1,7 +1,5 @@
-using System.IO;
 using System.Text.Json;
 using Microsoft.AspNetCore.Mvc;
-using Microsoft.Extensions.Configuration;
 using Us.Core.Entity;
 using Us.Core.FrameWork.Utils;
 

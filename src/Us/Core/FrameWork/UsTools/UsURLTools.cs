@@ -1,9 +1,6 @@
-using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Text.Json;
-using Microsoft.AspNetCore.Http;
 using Us.Core.Entity;
 using Us.Core.FrameWork.Utils;
 
