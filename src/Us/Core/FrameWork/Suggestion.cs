@@ -9,9 +9,14 @@ namespace Us.Core.FrameWork
     /// </summary>
     public class Suggestion<T> : ISuggestion<T>
     {
+        static KSuggestion_Para Para(T search)
+        {
+            return (KSuggestion_Para)((KSuggestionMain)(object)search).data;
+        }
+
         static APIResult Find(T search, string sql, Dictionary<string, object> pars)
         {
-            KSuggestion_Para pl = (KSuggestion_Para)((KSuggestionMain)(object)search).data;
+            KSuggestion_Para pl = Para(search);
             pars["@search"] = pl.search ?? "";
             pars["@key"] = pl.key ?? "";
             return new APIResult() { data = UsDBHelper.Query(sql, pars) };
@@ -40,10 +45,9 @@ namespace Us.Core.FrameWork
         /// </summary>
         public APIResult GetSelectSuggestion(T search, T entity)
         {
-            KSuggestion_Para pl = (KSuggestion_Para)((KSuggestionMain)(object)search).data;
             Dictionary<string, object> pars = new Dictionary<string, object>();
             string sIn = "";
-            string[] ids = (pl.otherkey ?? "").Split(',', System.StringSplitOptions.RemoveEmptyEntries);
+            string[] ids = (Para(search).otherkey ?? "").Split(',', System.StringSplitOptions.RemoveEmptyEntries);
             if (ids.Length > 0)
             {
                 for (int i = 0; i < ids.Length; i++)
