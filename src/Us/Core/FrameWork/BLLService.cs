@@ -151,7 +151,7 @@ namespace Us.Core.FrameWork
         {
             return Run(() =>
             {
-                Dictionary<string, object> vals = UsEntityTools.Values(entity, false);
+                Dictionary<string, object> vals = UsEntityTools.Values(entity);
                 Stamp(vals, true);
                 string sql = "insert into " + sTable + " (" + string.Join(",", vals.Keys) + ") values ("
                     + string.Join(",", vals.Keys.Select(k => "@" + k)) + "); select last_insert_rowid();";
@@ -169,7 +169,7 @@ namespace Us.Core.FrameWork
         {
             return Run(() =>
             {
-                Dictionary<string, object> vals = UsEntityTools.Values(entity, false);
+                Dictionary<string, object> vals = UsEntityTools.Values(entity);
                 if (!vals.TryGetValue("id", out object id))
                 {
                     return Fail("no id");

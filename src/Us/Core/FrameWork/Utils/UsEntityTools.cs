@@ -94,15 +94,15 @@ namespace Us.Core.FrameWork.Utils
         }
 
         /// <summary>
-        /// The entity's set values by column name; an empty string counts as unset when bSkipEmpty.
+        /// The entity's set (non-null) values by column name.
         /// </summary>
-        public static Dictionary<string, object> Values(object entity, bool bSkipEmpty)
+        public static Dictionary<string, object> Values(object entity)
         {
             Dictionary<string, object> d = new Dictionary<string, object>();
             foreach (PropertyInfo p in Properties(entity.GetType()))
             {
                 object v = p.GetValue(entity);
-                if (v == null || bSkipEmpty && v is string s && s == "")
+                if (v == null)
                 {
                     continue;
                 }
