@@ -89,8 +89,19 @@ namespace Us.Core.Web.Tests
         }
 
         [Fact]
-        public async Task Preflight_AllowsOtherOrigins()
+        public async Task Preflight_AllowsOtherOrigins_OtherOptionsRequestsKeepTheLoginCheck()
         {
+            HttpClient c = app.Client(app.SignIn("opt-user"));
+            JsonElement added = await UsApp.PostForm(c, "/uscore/PKB_Tree/UsUpdate", ("tname", "kept"));
+            string id = added.GetProperty("data").GetProperty("id").ToString();
+            HttpRequestMessage del = new HttpRequestMessage(HttpMethod.Options, "/uscore/PKB_Tree/UsDelete");
+            del.Content = new FormUrlEncodedContent(new Dictionary<string, string> { ["id"] = id });
+            HttpResponseMessage denied = await app.Client(null).SendAsync(del);
+            Assert.Equal(HttpStatusCode.Redirect, denied.StatusCode);
+            Assert.Equal("/ush5/Login/UsError?id=401", denied.Headers.Location.ToString());
+            JsonElement still = JsonDocument.Parse(await c.GetStringAsync("/uscore/PKB_Tree/UsGetEntity?id=" + id)).RootElement;
+            Assert.Equal("kept", still.GetProperty("data").GetProperty("tname").GetString());
+
             HttpRequestMessage m = new HttpRequestMessage(HttpMethod.Options, "/usai/proxy/run");
             m.Headers.Add("Origin", "http://other.example");
             m.Headers.Add("Access-Control-Request-Method", "POST");

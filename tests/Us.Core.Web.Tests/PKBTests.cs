@@ -106,6 +106,12 @@ namespace Us.Core.Web.Tests
             Assert.Equal("全部", all[0].GetProperty("name").GetString());
             Assert.Equal(p, all[2].GetProperty("pId").GetInt32());
             Assert.Equal("child", all[2].GetProperty("name").GetString());
+
+            await UsApp.PostForm(c, "/uscore/PKB_Tree/UsUpdate", ("tid", "unnamed"));
+            await UsApp.PostForm(c, "/uscore/PKB_Tree/UsEditTreeMoveSave", ("cid", ch.ToString()));
+            JsonElement nulls = (await Get(c, "/uscore/PKB_Tree/UsEditTreeSelect")).GetProperty("data");
+            Assert.Equal(JsonValueKind.Null, nulls[1].GetProperty("pId").ValueKind);
+            Assert.Equal(JsonValueKind.Null, nulls[2].GetProperty("name").ValueKind);
         }
 
         [Fact]

@@ -37,7 +37,7 @@ namespace Us.Core.FrameWork
 
         static Dictionary<string, object> Node(object id, object pId, object name)
         {
-            return new Dictionary<string, object> { ["id"] = id, ["pId"] = pId, ["name"] = name };
+            return new Dictionary<string, object> { ["id"] = id, ["pId"] = pId is DBNull ? null : pId, ["name"] = name is DBNull ? null : name };
         }
 
         /// <summary>

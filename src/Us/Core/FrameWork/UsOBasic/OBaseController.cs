@@ -44,8 +44,8 @@ namespace Us.Core.FrameWork.UsOBasic
             {
                 HttpContext.Items[nameof(TB_UserToken)] = LoginUserInfo;
             }
-            // A browser's CORS preflight carries no token.
-            else if (CheckLogin && !HttpMethods.IsOptions(Request.Method))
+            // An action declared for OPTIONS answers a browser's CORS preflight, which carries no token.
+            else if (CheckLogin && !context.ActionDescriptor.EndpointMetadata.OfType<HttpOptionsAttribute>().Any())
             {
                 context.Result = Redirect("/ush5/Login/UsError?id=" + (int)UsKShowErrorType.yUNo401);
             }
