@@ -17,7 +17,13 @@ namespace Us.Core.FrameWork
 
         public static IConfiguration Configuration { get; private set; }
 
-        public static HttpContext Current => accessor?.HttpContext;
+        public static HttpContext Current
+        {
+            get
+            {
+                return accessor?.HttpContext;
+            }
+        }
 
         /// <summary>
         /// Points the tools at the started program and applies the schema.

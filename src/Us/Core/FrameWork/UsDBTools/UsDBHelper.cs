@@ -54,35 +54,41 @@ namespace Us.Core.FrameWork.UsDBTools
 
         public static DataTable Query(string sql, IDictionary<string, object> pars)
         {
-            using SqliteConnection conn = Open();
-            using SqliteCommand cmd = Command(conn, sql, pars);
-            using SqliteDataReader r = cmd.ExecuteReader();
-            DataTable dt = new DataTable();
-            for (int i = 0; i < r.FieldCount; i++)
+            using (SqliteConnection conn = Open())
+            using (SqliteCommand cmd = Command(conn, sql, pars))
+            using (SqliteDataReader r = cmd.ExecuteReader())
             {
-                dt.Columns.Add(r.GetName(i), typeof(object));
+                DataTable dt = new DataTable();
+                for (int i = 0; i < r.FieldCount; i++)
+                {
+                    dt.Columns.Add(r.GetName(i), typeof(object));
+                }
+                while (r.Read())
+                {
+                    object[] row = new object[r.FieldCount];
+                    r.GetValues(row);
+                    dt.Rows.Add(row);
+                }
+                return dt;
             }
-            while (r.Read())
-            {
-                object[] row = new object[r.FieldCount];
-                r.GetValues(row);
-                dt.Rows.Add(row);
-            }
-            return dt;
         }
 
         public static int Execute(string sql, IDictionary<string, object> pars)
         {
-            using SqliteConnection conn = Open();
-            using SqliteCommand cmd = Command(conn, sql, pars);
-            return cmd.ExecuteNonQuery();
+            using (SqliteConnection conn = Open())
+            using (SqliteCommand cmd = Command(conn, sql, pars))
+            {
+                return cmd.ExecuteNonQuery();
+            }
         }
 
         public static object Scalar(string sql, IDictionary<string, object> pars)
         {
-            using SqliteConnection conn = Open();
-            using SqliteCommand cmd = Command(conn, sql, pars);
-            return cmd.ExecuteScalar();
+            using (SqliteConnection conn = Open())
+            using (SqliteCommand cmd = Command(conn, sql, pars))
+            {
+                return cmd.ExecuteScalar();
+            }
         }
 
         /// <summary>

@@ -12,7 +12,10 @@ namespace Us.Core.FrameWork.UsTools
     {
         public static string ConfigPath;
 
-        static string FileOf<T>() => Path.Combine(ConfigPath, typeof(T).Name + ".json");
+        static string FileOf<T>()
+        {
+            return Path.Combine(ConfigPath, typeof(T).Name + ".json");
+        }
 
         static T Read<T>() where T : new()
         {
@@ -20,13 +23,25 @@ namespace Us.Core.FrameWork.UsTools
             return File.Exists(file) ? JsonSerializer.Deserialize<T>(File.ReadAllText(file), UsJSONTools.Options) : new T();
         }
 
-        public static Us_Core_Setup_Set Us_Core_Setup_Set_Config() => Read<Us_Core_Setup_Set>();
+        public static Us_Core_Setup_Set Us_Core_Setup_Set_Config()
+        {
+            return Read<Us_Core_Setup_Set>();
+        }
 
-        public static K_Web_Config_Basic KIOP_K_Web_Config_Config() => Read<K_Web_Config_Basic>();
+        public static K_Web_Config_Basic KIOP_K_Web_Config_Config()
+        {
+            return Read<K_Web_Config_Basic>();
+        }
 
-        public static Us_Core_Upload_Set Us_Core_Upload_Set_Config() => Read<Us_Core_Upload_Set>();
+        public static Us_Core_Upload_Set Us_Core_Upload_Set_Config()
+        {
+            return Read<Us_Core_Upload_Set>();
+        }
 
-        public static KAIAgentEntity Us_Core_AiAgent_Config() => Read<KAIAgentEntity>();
+        public static KAIAgentEntity Us_Core_AiAgent_Config()
+        {
+            return Read<KAIAgentEntity>();
+        }
 
         /// <summary>
         /// Saves the AI agent settings; 0 when saved, -1 when the file can't be written.

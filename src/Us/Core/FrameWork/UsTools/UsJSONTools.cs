@@ -21,18 +21,32 @@ namespace Us.Core.FrameWork.UsTools
 
         class ColumnNaming : JsonNamingPolicy
         {
-            public override string ConvertName(string name) => UsEntityTools.ColumnName(name);
+            public override string ConvertName(string name)
+            {
+                return UsEntityTools.ColumnName(name);
+            }
         }
 
         class DateConverter : JsonConverter<DateTime>
         {
-            public override DateTime Read(ref Utf8JsonReader reader, Type t, JsonSerializerOptions o) => DateTime.Parse(reader.GetString(), CultureInfo.InvariantCulture);
-            public override void Write(Utf8JsonWriter writer, DateTime value, JsonSerializerOptions o) => writer.WriteStringValue(value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+            public override DateTime Read(ref Utf8JsonReader reader, Type t, JsonSerializerOptions o)
+            {
+                return DateTime.Parse(reader.GetString(), CultureInfo.InvariantCulture);
+            }
+
+            public override void Write(Utf8JsonWriter writer, DateTime value, JsonSerializerOptions o)
+            {
+                writer.WriteStringValue(value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+            }
         }
 
         class TableConverter : JsonConverter<DataTable>
         {
-            public override DataTable Read(ref Utf8JsonReader reader, Type t, JsonSerializerOptions o) => throw new NotSupportedException();
+            public override DataTable Read(ref Utf8JsonReader reader, Type t, JsonSerializerOptions o)
+            {
+                throw new NotSupportedException();
+            }
+
             public override void Write(Utf8JsonWriter writer, DataTable dt, JsonSerializerOptions o)
             {
                 writer.WriteStartArray();
@@ -52,9 +66,20 @@ namespace Us.Core.FrameWork.UsTools
 
         class ExceptionConverter : JsonConverter<Exception>
         {
-            public override bool CanConvert(Type t) => typeof(Exception).IsAssignableFrom(t);
-            public override Exception Read(ref Utf8JsonReader reader, Type t, JsonSerializerOptions o) => throw new NotSupportedException();
-            public override void Write(Utf8JsonWriter writer, Exception ex, JsonSerializerOptions o) => writer.WriteStringValue(ex.Message);
+            public override bool CanConvert(Type t)
+            {
+                return typeof(Exception).IsAssignableFrom(t);
+            }
+
+            public override Exception Read(ref Utf8JsonReader reader, Type t, JsonSerializerOptions o)
+            {
+                throw new NotSupportedException();
+            }
+
+            public override void Write(Utf8JsonWriter writer, Exception ex, JsonSerializerOptions o)
+            {
+                writer.WriteStringValue(ex.Message);
+            }
         }
 
         /// <summary>

@@ -24,35 +24,39 @@ namespace Us.Core.FrameWork.UsTools
                 code += sChars[RandomNumberGenerator.GetInt32(sChars.Length)];
             }
             int w = mode._imageWidth, h = mode._imageHeight;
-            using SKBitmap bmp = new SKBitmap(w, h);
-            using SKCanvas canvas = new SKCanvas(bmp);
-            canvas.Clear(SKColors.White);
-            using SKPaint paint = new SKPaint() { IsAntialias = true };
-            if (mode._isDrawLine)
+            using (SKBitmap bmp = new SKBitmap(w, h))
+            using (SKCanvas canvas = new SKCanvas(bmp))
+            using (SKPaint paint = new SKPaint() { IsAntialias = true })
+            using (SKFont font = new SKFont(SKTypeface.FromFamilyName("DejaVu Sans", SKFontStyle.Bold) ?? SKTypeface.Default, mode._fontSize))
             {
-                for (int i = 0; i < 4; i++)
+                canvas.Clear(SKColors.White);
+                if (mode._isDrawLine)
+                {
+                    for (int i = 0; i < 4; i++)
+                    {
+                        paint.Color = RandomColor();
+                        canvas.DrawLine(RandomNumberGenerator.GetInt32(w), RandomNumberGenerator.GetInt32(h), RandomNumberGenerator.GetInt32(w), RandomNumberGenerator.GetInt32(h), paint);
+                    }
+                }
+                float step = (float)w / (code.Length + 1);
+                for (int i = 0; i < code.Length; i++)
                 {
                     paint.Color = RandomColor();
-                    canvas.DrawLine(RandomNumberGenerator.GetInt32(w), RandomNumberGenerator.GetInt32(h), RandomNumberGenerator.GetInt32(w), RandomNumberGenerator.GetInt32(h), paint);
+                    canvas.DrawText(code[i].ToString(), step * (i + 0.5f), (h + mode._fontSize * 0.7f) / 2, font, paint);
                 }
-            }
-            using SKFont font = new SKFont(SKTypeface.FromFamilyName("DejaVu Sans", SKFontStyle.Bold) ?? SKTypeface.Default, mode._fontSize);
-            float step = (float)w / (code.Length + 1);
-            for (int i = 0; i < code.Length; i++)
-            {
-                paint.Color = RandomColor();
-                canvas.DrawText(code[i].ToString(), step * (i + 0.5f), (h + mode._fontSize * 0.7f) / 2, font, paint);
-            }
-            if (mode._isDrawPixel)
-            {
-                for (int i = 0; i < w * h / 20; i++)
+                if (mode._isDrawPixel)
                 {
-                    bmp.SetPixel(RandomNumberGenerator.GetInt32(w), RandomNumberGenerator.GetInt32(h), RandomColor());
+                    for (int i = 0; i < w * h / 20; i++)
+                    {
+                        bmp.SetPixel(RandomNumberGenerator.GetInt32(w), RandomNumberGenerator.GetInt32(h), RandomColor());
+                    }
+                }
+                using (SKImage img = SKImage.FromBitmap(bmp))
+                using (SKData data = img.Encode(SKEncodedImageFormat.Jpeg, 90))
+                {
+                    return data.ToArray();
                 }
             }
-            using SKImage img = SKImage.FromBitmap(bmp);
-            using SKData data = img.Encode(SKEncodedImageFormat.Jpeg, 90);
-            return data.ToArray();
         }
 
         static SKColor RandomColor()

@@ -11,7 +11,13 @@ namespace Us.Core.FrameWork.UsTools
     /// </summary>
     public static class UsURLTools
     {
-        static HttpRequest Request => UsAppTools.Current.Request;
+        static HttpRequest Request
+        {
+            get
+            {
+                return UsAppTools.Current.Request;
+            }
+        }
 
         public static IEnumerable<KeyValuePair<string, string>> UsQueryValues()
         {
@@ -36,18 +42,27 @@ namespace Us.Core.FrameWork.UsTools
             Request.Body.Position = 0;
             string sBody = new StreamReader(Request.Body).ReadToEndAsync().GetAwaiter().GetResult();
             Request.Body.Position = 0;
-            using JsonDocument doc = JsonDocument.Parse(sBody == "" ? "{}" : sBody);
-            if (doc.RootElement.ValueKind == JsonValueKind.Object)
+            using (JsonDocument doc = JsonDocument.Parse(sBody == "" ? "{}" : sBody))
             {
-                foreach (JsonProperty p in doc.RootElement.EnumerateObject())
+                if (doc.RootElement.ValueKind == JsonValueKind.Object)
                 {
-                    string v = p.Value.ValueKind switch
+                    foreach (JsonProperty p in doc.RootElement.EnumerateObject())
                     {
-                        JsonValueKind.String => p.Value.GetString(),
-                        JsonValueKind.Null => null,
-                        _ => p.Value.GetRawText()
-                    };
-                    values.Add(new KeyValuePair<string, string>(p.Name, v));
+                        string v;
+                        switch (p.Value.ValueKind)
+                        {
+                            case JsonValueKind.String:
+                                v = p.Value.GetString();
+                                break;
+                            case JsonValueKind.Null:
+                                v = null;
+                                break;
+                            default:
+                                v = p.Value.GetRawText();
+                                break;
+                        }
+                        values.Add(new KeyValuePair<string, string>(p.Name, v));
+                    }
                 }
             }
             return values;

@@ -33,37 +33,41 @@ namespace Us.Standard.UsTools.Core
         {
             KAIAgentEntity set = KBasicConfigTools.Us_Core_AiAgent_Config();
             AllowOrigin(context);
-            using CancellationTokenSource cts = new CancellationTokenSource(TimeSpan.FromSeconds(set.timeout > 0 ? set.timeout : 100));
-            HttpRequestMessage msg = new HttpRequestMessage(HttpMethod.Post, set.url)
+            using (CancellationTokenSource cts = new CancellationTokenSource(TimeSpan.FromSeconds(set.timeout > 0 ? set.timeout : 100)))
             {
-                Content = new StringContent(UsJSONTools.SerializeObject(new { request.question, userid = user?.userid, set.model }), Encoding.UTF8, "application/json")
-            };
-            if (!string.IsNullOrEmpty(set.key))
-            {
-                msg.Headers.Authorization = new AuthenticationHeaderValue("Bearer", set.key);
-            }
-            HttpResponseMessage resp;
-            try
-            {
-                resp = await http.SendAsync(msg, HttpCompletionOption.ResponseHeadersRead, cts.Token);
-            }
-            catch (Exception ex) when (ex is HttpRequestException || ex is OperationCanceledException)
-            {
-                context.Response.StatusCode = StatusCodes.Status502BadGateway;
-                await context.Response.WriteAsJsonAsync(new APIResult() { result = -1, msg = ex.Message });
-                return;
-            }
-            using (resp)
-            {
-                context.Response.StatusCode = (int)resp.StatusCode;
-                context.Response.ContentType = resp.Content.Headers.ContentType?.ToString();
-                using var body = await resp.Content.ReadAsStreamAsync(cts.Token);
-                byte[] buf = new byte[8192];
-                int n;
-                while ((n = await body.ReadAsync(buf, cts.Token)) > 0)
+                HttpRequestMessage msg = new HttpRequestMessage(HttpMethod.Post, set.url)
                 {
-                    await context.Response.Body.WriteAsync(buf.AsMemory(0, n));
-                    await context.Response.Body.FlushAsync();
+                    Content = new StringContent(UsJSONTools.SerializeObject(new { request.question, userid = user?.userid, set.model }), Encoding.UTF8, "application/json")
+                };
+                if (!string.IsNullOrEmpty(set.key))
+                {
+                    msg.Headers.Authorization = new AuthenticationHeaderValue("Bearer", set.key);
+                }
+                HttpResponseMessage resp;
+                try
+                {
+                    resp = await http.SendAsync(msg, HttpCompletionOption.ResponseHeadersRead, cts.Token);
+                }
+                catch (Exception ex) when (ex is HttpRequestException || ex is OperationCanceledException)
+                {
+                    context.Response.StatusCode = StatusCodes.Status502BadGateway;
+                    await context.Response.WriteAsJsonAsync(new APIResult() { result = -1, msg = ex.Message });
+                    return;
+                }
+                using (resp)
+                {
+                    context.Response.StatusCode = (int)resp.StatusCode;
+                    context.Response.ContentType = resp.Content.Headers.ContentType?.ToString();
+                    using (Stream body = await resp.Content.ReadAsStreamAsync(cts.Token))
+                    {
+                        byte[] buf = new byte[8192];
+                        int n;
+                        while ((n = await body.ReadAsync(buf, cts.Token)) > 0)
+                        {
+                            await context.Response.Body.WriteAsync(buf.AsMemory(0, n));
+                            await context.Response.Body.FlushAsync();
+                        }
+                    }
                 }
             }
         }
