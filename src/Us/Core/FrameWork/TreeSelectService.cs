@@ -23,21 +23,16 @@ namespace Us.Core.FrameWork
             {
                 PropertyInfo pName = UsEntityTools.Properties(typeof(T)).First(p => p.Name.EndsWith("Name"));
                 Dictionary<string, object> pars = new Dictionary<string, object>();
-                DataTable dt = UsDBHelper.Query("select id, parentid, " + UsEntityTools.ColumnName(pName.Name) + " from " + sTable
+                DataTable dt = UsDBHelper.Query("select id, parentid as pId, " + UsEntityTools.ColumnName(pName.Name) + " as name from " + sTable
                     + Where(entity, pars) + " order by id", pars);
-                List<Dictionary<string, object>> nodes = new List<Dictionary<string, object>>();
                 if (key.Key == UsEnumOtherKey.All)
                 {
-                    nodes.Add(Node(0, -1, "全部"));
+                    DataRow all = dt.NewRow();
+                    all.ItemArray = new object[] { 0, -1, "全部" };
+                    dt.Rows.InsertAt(all, 0);
                 }
-                nodes.AddRange(dt.Rows.Cast<DataRow>().Select(r => Node(r[0], r[1], r[2])));
-                return new APIResult() { data = nodes };
+                return new APIResult() { data = dt };
             });
-        }
-
-        static Dictionary<string, object> Node(object id, object pId, object name)
-        {
-            return new Dictionary<string, object> { ["id"] = id, ["pId"] = pId is DBNull ? null : pId, ["name"] = name is DBNull ? null : name };
         }
 
         /// <summary>
