@@ -97,18 +97,18 @@ namespace Us.Core.FrameWork
         void Stamp(Dictionary<string, object> vals, bool bAdd)
         {
             string[] cols = UsDBHelper.TableColumns(sTable);
-            string sNow = UsKDateTools.Now().ToString("yyyy-MM-dd HH:mm:ss");
+            DateTime now = UsKDateTools.Now();
             if (bAdd && cols.Contains("createby") && !vals.ContainsKey("createby"))
             {
                 vals["createby"] = UsLoginHelper.GetUserName(UsLoginHelper.LoginUser());
             }
             if (bAdd && cols.Contains("createdate") && !vals.ContainsKey("createdate"))
             {
-                vals["createdate"] = sNow;
+                vals["createdate"] = now;
             }
             if (cols.Contains("updatedate"))
             {
-                vals["updatedate"] = sNow;
+                vals["updatedate"] = now;
             }
         }
 

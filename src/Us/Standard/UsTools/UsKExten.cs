@@ -90,7 +90,7 @@ namespace Us.Standard.UsTools
         /// </summary>
         public static void E(string where, Exception ex)
         {
-            Console.Error.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + where + ": " + ex);
+            Console.Error.WriteLine(UsKDateTools.Now().ToString("yyyy-MM-dd HH:mm:ss") + " " + where + ": " + ex);
         }
     }
 
