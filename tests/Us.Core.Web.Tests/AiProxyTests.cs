@@ -99,7 +99,7 @@ namespace Us.Core.Web.Tests
             HttpResponseMessage denied = await app.Client(null).SendAsync(del);
             Assert.Equal(HttpStatusCode.Redirect, denied.StatusCode);
             Assert.Equal("/ush5/Login/UsError?id=401", denied.Headers.Location.ToString());
-            JsonElement still = JsonDocument.Parse(await c.GetStringAsync("/uscore/PKB_Tree/UsGetEntity?id=" + id)).RootElement;
+            JsonElement still = await UsApp.Json(await c.GetAsync("/uscore/PKB_Tree/UsGetEntity?id=" + id));
             Assert.Equal("kept", still.GetProperty("data").GetProperty("tname").GetString());
 
             HttpRequestMessage m = new HttpRequestMessage(HttpMethod.Options, "/usai/proxy/run");
