@@ -105,7 +105,44 @@ namespace Us.Core.Web.Tests
 
             JsonElement size = await Post(c, "/uscore/UsUpload/uploadfileblock?sfname=a.zip&ssize=999999999&stotal=1&sindex=1&sguid=g4", "file8", "blob", new byte[] { 1 });
             Assert.Equal(-1, size.GetProperty("result").GetInt32());
+
+            // The limit counts the bytes received, not the size that the request claims.
+            string set = Path.Combine(app.ConfigDir, "Us_Core_Upload_Set.json");
+            string saved = System.IO.File.ReadAllText(set);
+            System.IO.File.WriteAllText(set, saved.Replace("52428800", "100"));
+            try
+            {
+                string u = "/uscore/UsUpload/uploadfileblock?sfname=a.zip&ssize=10&stotal=2&sguid=g4b&sindex=";
+                Assert.Equal(1, (await Post(c, u + "1", "file8", "blob", new byte[60])).GetProperty("result").GetInt32());
+                JsonElement over = await Post(c, u + "2", "file8", "blob", new byte[60]);
+                Assert.Equal(-1, over.GetProperty("result").GetInt32());
+                Assert.Equal("文件超过允许的大小（字节）：100", over.GetProperty("msg").GetString());
+                Assert.False(Directory.Exists(Path.Combine(app.WebRoot, "upload", "block", "g4b")));
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(set, saved);
+            }
             Assert.Equal(0, Rows("up4"));
+        }
+
+        [Theory]
+        [InlineData("uploadfileblock")]
+        [InlineData("uploadfileblockui")]
+        public async Task ChunkedUpload_MissingChunk_FailsWithoutDetails_AndClosesTheMergedFile(string action)
+        {
+            HttpClient c = app.Client(app.SignIn("up9"));
+            MultipartFormDataContent m = File("file8", "blob", new byte[] { 2 });
+            foreach ((string k, string v) in new[] { ("fname", "m.zip"), ("total", "2"), ("size", "2"), ("index", "2") })
+            {
+                m.Add(new StringContent(v), k);
+            }
+            string guid = Guid.NewGuid().ToString("N");
+            JsonElement r = await UsApp.Json(await c.PostAsync("/uscore/UsUpload/" + action + "?sfname=m.zip&ssize=2&stotal=2&sindex=2&sguid=" + guid, m));
+            Assert.Equal(-1, r.GetProperty("result").GetInt32());
+            Assert.Equal("上传失败", r.GetProperty("msg").GetString());
+            Assert.Equal(JsonValueKind.Null, r.GetProperty("data").ValueKind);
+            Assert.DoesNotContain(Directory.GetFiles("/proc/self/fd"), f => (new FileInfo(f).LinkTarget ?? "").StartsWith(app.WebRoot));
         }
 
         [Fact]

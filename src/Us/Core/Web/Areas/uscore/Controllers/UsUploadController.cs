@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Text.Json;
 using Us.Core.Entity;
 using Us.Core.FrameWork;
 using Us.Core.FrameWork.UsOBasic;
@@ -179,12 +180,12 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 {
                     file.CopyTo(fs);
                 }
-                long size = 0;
+                long size = file.Length;
                 UsKFileInfo pResult = new UsKFileInfo();
                 pResult.result = 0;
                 pResult.filename = filename;
                 pResult.filepath = fullpath;
-                pResult.filesize = "0";
+                pResult.filesize = size.ToString();
                 pResult.filetime = UsKDateTools.Now().ToString("yyyy-MM-dd HH:mm");
                 pResult.fileext = "";
                 pResult.akey = "";
@@ -199,7 +200,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
 ""url"": ""{3}""
 }";
                 s11 = s11.Replace("{0}", pResult.filesize);
-                s11 = s11.Replace("{1}", pResult.filename);
+                s11 = s11.Replace("{1}", JsonEncodedText.Encode(pResult.filename, UsJSONTools.Options.Encoder).ToString());
                 s11 = s11.Replace("{2}", pResult.fileext);
                 s11 = s11.Replace("{3}", pResult.filepath);
                 return Content(s11);
@@ -267,6 +268,18 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 UsKDirTools.UsKDirCheck_DirPath(pPath, true);
                 string bakext = ".bak";
                 string cfullname = UsKMapPath.UsPathCombine(pPath, "/" + iindex + bakext);
+                //限制按已收到的字节计算,不按客户端声明的大小
+                long lReceived = fs.Length;
+                foreach (FileInfo fChunk in new DirectoryInfo(pPath).GetFiles())
+                {
+                    lReceived += fChunk.Name == iindex + bakext ? 0 : fChunk.Length;
+                }
+                s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, lReceived);
+                if (s.result != 0)
+                {
+                    UsKDirTools.UsK_Dir_Delete(pPath, true, true);
+                    return Content(s.ToJSONString());
+                }
                 s.result = 1;
 
                 byte[] buff = new byte[fs.Length];
@@ -294,20 +307,21 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                     string sfullpath = UsKUploadTools.UsK_Upload_Save_PathGet(UsUpBase, LoginUserInfo, pFileInfo, sCustomPath);
                     pFileInfo.file_full_path = sfullpath;
                     string mergepath = UsKMapPath.UsPath(sfullpath);
-                    FileStream fsr = new FileStream(mergepath, FileMode.OpenOrCreate);
-
-                    #region 合并多个块文件
-                    string savepath = "";
-                    for (int i1 = 1; i1 <= itotal; i1++)
+                    using (FileStream fsr = new FileStream(mergepath, FileMode.OpenOrCreate))
                     {
-                        savepath = UsKMapPath.UsPathCombine(pPath, "/" + i1 + bakext);
-                        byte[] iiBuf = System.IO.File.ReadAllBytes(savepath);
-                        fsr.Write(iiBuf, 0, iiBuf.Length);
-                        iiBuf = null;
+                        #region 合并多个块文件
+                        string savepath = "";
+                        for (int i1 = 1; i1 <= itotal; i1++)
+                        {
+                            savepath = UsKMapPath.UsPathCombine(pPath, "/" + i1 + bakext);
+                            byte[] iiBuf = System.IO.File.ReadAllBytes(savepath);
+                            fsr.Write(iiBuf, 0, iiBuf.Length);
+                            iiBuf = null;
+                        }
+                        fsr.Close();
+                        fsr.Dispose();
+                        #endregion
                     }
-                    fsr.Close();
-                    fsr.Dispose();
-                    #endregion
 
                     UsKDirTools.UsK_Dir_Delete(pPath, true, true);
                     s.result = 0;
@@ -323,8 +337,8 @@ namespace Us.Core.Web.Areas.uscore.Controllers
             catch (Exception ex)
             {
                 UsKLogTools.E(MethodBase.GetCurrentMethod().Name, ex);
-                s.msg = ex.ToString();
-                s.data = ex;
+                s.msg = KRC_Basic.CWeb_UploadFailed;
+                s.data = null;
                 s.result = -1;
             }
             if (b)
@@ -405,6 +419,18 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 UsKDirTools.UsKDirCheck_DirPath(pPath, true);
                 string bakext = ".bak";
                 string cfullname = UsKMapPath.UsPathCombine(pPath, "/" + iindex + bakext);
+                //限制按已收到的字节计算,不按客户端声明的大小
+                long lReceived = fs.Length;
+                foreach (FileInfo fChunk in new DirectoryInfo(pPath).GetFiles())
+                {
+                    lReceived += fChunk.Name == iindex + bakext ? 0 : fChunk.Length;
+                }
+                s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, lReceived);
+                if (s.result != 0)
+                {
+                    UsKDirTools.UsK_Dir_Delete(pPath, true, true);
+                    return Content(s.ToJSONString());
+                }
                 s.result = 1;
 
                 byte[] buff = new byte[fs.Length];
@@ -432,20 +458,21 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                     string sfullpath = UsKUploadTools.UsK_Upload_Save_PathGet(UsUpBase, LoginUserInfo, pFileInfo, sCustomPath);
                     pFileInfo.file_full_path = sfullpath;
                     string mergepath = UsKMapPath.UsPath(sfullpath);
-                    FileStream fsr = new FileStream(mergepath, FileMode.OpenOrCreate);
-
-                    #region 合并多个块文件
-                    string savepath = "";
-                    for (int i1 = 1; i1 <= itotal; i1++)
+                    using (FileStream fsr = new FileStream(mergepath, FileMode.OpenOrCreate))
                     {
-                        savepath = UsKMapPath.UsPathCombine(pPath, "/" + i1 + bakext);
-                        byte[] iiBuf = System.IO.File.ReadAllBytes(savepath);
-                        fsr.Write(iiBuf, 0, iiBuf.Length);
-                        iiBuf = null;
+                        #region 合并多个块文件
+                        string savepath = "";
+                        for (int i1 = 1; i1 <= itotal; i1++)
+                        {
+                            savepath = UsKMapPath.UsPathCombine(pPath, "/" + i1 + bakext);
+                            byte[] iiBuf = System.IO.File.ReadAllBytes(savepath);
+                            fsr.Write(iiBuf, 0, iiBuf.Length);
+                            iiBuf = null;
+                        }
+                        fsr.Close();
+                        fsr.Dispose();
+                        #endregion
                     }
-                    fsr.Close();
-                    fsr.Dispose();
-                    #endregion
 
                     UsKDirTools.UsK_Dir_Delete(pPath, true, true);
                     s.result = 0;
@@ -463,8 +490,8 @@ namespace Us.Core.Web.Areas.uscore.Controllers
             catch (Exception ex)
             {
                 UsKLogTools.E(MethodBase.GetCurrentMethod().Name, ex);
-                s.msg = ex.ToString();
-                s.data = ex;
+                s.msg = KRC_Basic.CWeb_UploadFailed;
+                s.data = null;
                 s.result = -1;
             }
 
@@ -506,7 +533,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                     else
                     {
                         //没有扩展名,设置默认
-                        Data.fext = ".jpg";
+                        Data.fext = "jpg";
                     }
                 }
             }
