@@ -26,11 +26,11 @@ namespace Us.Core.Web.Tests
         }
 
         [Theory]
-        [InlineData("ai_group", "groupname", "Index")]
-        [InlineData("ai_group_api", "apiid", "Index")]
-        [InlineData("ai_log", "questioncontent", "Index")]
-        [InlineData("ai_prompt", "promptname", "Login")]
-        public async Task AddSearchGetUpdateDelete_AreLogged(string table, string field, string funcKey)
+        [InlineData("ai_group", "groupname", "API合成组")]
+        [InlineData("ai_group_api", "apiid", "API合成组明细")]
+        [InlineData("ai_log", "questioncontent", "AI调用功能日志")]
+        [InlineData("ai_prompt", "promptname", "AI提示词")]
+        public async Task AddSearchGetUpdateDelete_AreLogged(string table, string field, string mode)
         {
             string user = "ai-" + table;
             HttpClient c = app.Client(app.SignIn(user));
@@ -38,7 +38,7 @@ namespace Us.Core.Web.Tests
             string name = "x-" + table;
             JsonElement add = await PostJson(c, u + "UsUpdate", new Dictionary<string, object> { [field] = name });
             Assert.Equal(0, add.GetProperty("result").GetInt32());
-            Assert.Equal("新增系统按钮[" + name + "]", add.GetProperty("msg").GetString());
+            Assert.Equal("新增" + mode + "[" + name + "]", add.GetProperty("msg").GetString());
             int id = add.GetProperty("data").GetProperty("id").GetInt32();
             await PostJson(c, u + "UsUpdate", new Dictionary<string, object> { [field] = "y-" + table });
 
@@ -53,13 +53,13 @@ namespace Us.Core.Web.Tests
 
             JsonElement del = await PostJson(c, u + "UsDelete", new { id });
             Assert.Equal(0, del.GetProperty("result").GetInt32());
-            Assert.Equal("删除系统按钮[" + id + "]", del.GetProperty("msg").GetString());
+            Assert.Equal("删除" + mode + "[" + id + "]", del.GetProperty("msg").GetString());
             Assert.Equal(0, (await UsApp.Json(await c.GetAsync(u + "USGetList?" + field + "=z-" + table))).GetProperty("count").GetInt32());
 
             UsPage page = new UsPage() { limit = 50 };
-            app.Service<IBLLService<TB_SystemLog>>().GetList(new TB_SystemLog() { sUserID = user, sLogModel = funcKey }, ref page);
+            app.Service<IBLLService<TB_SystemLog>>().GetList(new TB_SystemLog() { sUserID = user, sLogModel = "Index" }, ref page);
             Assert.Equal(4, page.count);
-            Assert.Equal("删除系统按钮[" + id + "]", page.dt.Rows[3]["logtitle"]);
+            Assert.Equal("删除" + mode + "[" + id + "]", page.dt.Rows[3]["logtitle"]);
         }
 
         [Fact]
@@ -90,7 +90,7 @@ namespace Us.Core.Web.Tests
         {
             JsonElement del = await PostJson(app.Client(app.SignIn("ai-del")), "/usai/ai_log/UsDelete", new { id = 987654 });
             Assert.Equal(-1, del.GetProperty("result").GetInt32());
-            Assert.StartsWith("删除系统按钮[987654]", del.GetProperty("msg").GetString());
+            Assert.StartsWith("删除AI调用功能日志[987654]", del.GetProperty("msg").GetString());
         }
 
         [Theory]

@@ -30,7 +30,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         {
             // Replaces the initializer value, so the activity-log text uses the page name from
             // resources, not the literal above.
-            sModeName = KRC_Page.Page_SystemButton;
+            sModeName = KRC_Page.Page_ai_group_api;
             res = service;
         }
 

@@ -27,7 +27,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         /// <summary>
         /// Every add, edit and delete from this controller is logged under this function key.
         /// </summary>
-        public FuncMVC _funcKey = FuncMVC.Login;
+        public FuncMVC _funcKey = FuncMVC.Index;
 
         /// <summary>
         /// 依赖注入构造函数
@@ -35,9 +35,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         /// <param name="service"></param>
         public ai_promptController(IKS_BLLService<tb_ai_prompt, tb_ai_prompt_dto_search> service)
         {
-            // This replaces the "AI提示词" value set on the field, so log and result text use the
-            // resource string instead.
-            sModeName = Us.Core.Resources.KRC_Page.Page_SystemButton;
+            sModeName = Us.Core.Resources.KRC_Page.Page_ai_prompt;
             this.res = service;
         }
         public IActionResult Index()
