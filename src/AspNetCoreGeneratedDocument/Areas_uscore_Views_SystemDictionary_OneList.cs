@@ -308,9 +308,9 @@ using Microsoft.AspNetCore.Mvc.Localization;
             WriteLiteral(@":0}"">字典分类</th>
                 <th lay-data=""{field:'useofname',sort: true,align:'center'}"">字典类型</th>
                 <th lay-data=""{field:'showid',sort: true,align:'center'}"">显示顺序</th>
-                <th lay-data=""{field:'codestatename',sort: true,align:'center',templet:'#switchtpl_isenable'}"">是否启用</th>
+                <th lay-data=""{field:'isenablename',sort: true,align:'center',templet:'#switchtpl_isenable'}"">是否启用</th>
 
-                <th lay-data=""{field:'isenablename',sort: true,align:'center',templet:'#switchtpl_codestate'}"">系统字典</th>
+                <th lay-data=""{field:'codestatename',sort: true,align:'center',templet:'#switchtpl_codestate'}"">系统字典</th>
 
 
 

@@ -174,7 +174,7 @@ namespace AspNetCoreGeneratedDocument
                     <div class=""layui-inline"">
                         <label class=""layui-form-label"">用户名称</label>
                         <div class=""layui-input-inline"">
-                            <input type=""text"" name=""isdel"" placeholder=""用户名称"" class=""layui-input"">
+                            <input type=""text"" name=""username"" placeholder=""用户名称"" class=""layui-input"">
                         </div>
                     </div>
                     <div class=""layui-inline"">

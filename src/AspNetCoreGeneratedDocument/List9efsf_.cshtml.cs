@@ -350,9 +350,9 @@ using Us.Core.FrameWork.UsOBasic;
                         <th lay-data=""{field:'showid',sort: true,align:'center'}"">显示顺序</th>
 
 
-                        <th lay-data=""{field:'codestatename',sort: true,align:'center',templet:'#switchtpl_isenable'}"">是否启用</th>
+                        <th lay-data=""{field:'isenablename',sort: true,align:'center',templet:'#switchtpl_isenable'}"">是否启用</th>
 
-                        <th lay-data=""{field:'isenablename',sort: true,align:'center',templet:'#switchtpl_codestate'}"">系统字典</th>
+                        <th lay-data=""{field:'codestatename',sort: true,align:'center',templet:'#switchtpl_codestate'}"">系统字典</th>
                         <th lay-data=""{field:'updatedate' , sort: true,align:'center'}"">操作时间</th>
                         <th lay-data=""{field:'_oprate',align:'center', toolbar: '#barDemo',pstype:'',fixed:'right'}"">操作</th>
                     </tr>
