@@ -269,12 +269,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 string bakext = ".bak";
                 string cfullname = UsKMapPath.UsPathCombine(pPath, "/" + iindex + bakext);
                 //限制按已收到的字节计算,不按客户端声明的大小
-                long lReceived = fs.Length;
-                foreach (FileInfo fChunk in new DirectoryInfo(pPath).GetFiles())
-                {
-                    lReceived += fChunk.Name == iindex + bakext ? 0 : fChunk.Length;
-                }
-                s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, lReceived);
+                s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, UsBlockReceived(pPath, iindex + bakext, fs.Length));
                 if (s.result != 0)
                 {
                     UsKDirTools.UsK_Dir_Delete(pPath, true, true);
@@ -420,12 +415,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 string bakext = ".bak";
                 string cfullname = UsKMapPath.UsPathCombine(pPath, "/" + iindex + bakext);
                 //限制按已收到的字节计算,不按客户端声明的大小
-                long lReceived = fs.Length;
-                foreach (FileInfo fChunk in new DirectoryInfo(pPath).GetFiles())
-                {
-                    lReceived += fChunk.Name == iindex + bakext ? 0 : fChunk.Length;
-                }
-                s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, lReceived);
+                s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, UsBlockReceived(pPath, iindex + bakext, fs.Length));
                 if (s.result != 0)
                 {
                     UsKDirTools.UsK_Dir_Delete(pPath, true, true);
@@ -513,6 +503,15 @@ namespace Us.Core.Web.Areas.uscore.Controllers
             string sBase = Path.TrimEndingDirectorySeparator(Path.GetFullPath(sBasePath));
             string sFull = Path.TrimEndingDirectorySeparator(Path.GetFullPath(sPath));
             return string.Equals(sFull, sBase, cmp) || sFull.StartsWith(sBase + Path.DirectorySeparatorChar, cmp);
+        }
+        //已收到的字节:本块加上目录中其它块(重传的同一块只计一次)
+        private static long UsBlockReceived(string pPath, string sChunkName, long lChunk)
+        {
+            foreach (FileInfo fChunk in new DirectoryInfo(pPath).GetFiles())
+            {
+                lChunk += fChunk.Name == sChunkName ? 0 : fChunk.Length;
+            }
+            return lChunk;
         }
         //写入上传记录到数据库
         void UploadSaveDB(ref UsKUploadResponse_Item Data)
