@@ -281,9 +281,4 @@ __Microsoft_AspNetCore_Mvc_TagHelpers_OptionTagHelper.Value = (string)__tagHelpe
         public global::Microsoft.AspNetCore.Mvc.Rendering.IHtmlHelper<dynamic> Html { get; private set; } = default!;
     }
 }
-namespace Microsoft.AspNetCore.Mvc.ViewFeatures
-{
-    #pragma warning disable 1591
-    #pragma warning restore 1591
-}
 #pragma warning restore 1591
