@@ -106,17 +106,6 @@ namespace Us.Core.FrameWork.UsTools
         }
     }
 
-    /// <summary>
-    /// The URL tools under the name the AI controllers use.
-    /// </summary>
-    public static class UsKUURLTools
-    {
-        public static string UsGetURLParaCore(string key, string defaultValue)
-        {
-            return UsURLTools.UsGetURLParaCore(key, defaultValue);
-        }
-    }
-
     public static class UsKURLTools
     {
         /// <summary>

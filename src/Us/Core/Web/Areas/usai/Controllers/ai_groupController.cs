@@ -81,7 +81,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         public IActionResult UsGetEntity()
         {
             // The id comes from the query string, not from the request body.
-            entity.id = UsKUURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
+            entity.id = UsURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
             _apiresult = res.GetEntityByEntity(entity);
             return KSControlTools.Ok(_apiresult);
         }
@@ -99,7 +99,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         public IActionResult UsUpdate()
         {
             // Lower-cased so the mode test ignores case, e.g. "UsUpdate" still means update.
-            string us = UsKUURLTools.UsGetURLParaCore("us", "").ToLower();
+            string us = UsURLTools.UsGetURLParaCore("us", "").ToLower();
             this.UsUserMVCToolsDictToEntityKU(entity, true);
             // Any other value, including a missing "us", takes the add path.
             if (us != "usupdate")
@@ -111,7 +111,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
             {
                 sModeInfo = UsConst.sHTMLEditstr + sModeName + "[" + entity.groupname + "]";
                 // Set after the body is mapped, so the URL id wins over any id sent in the body.
-                entity.id = UsKUURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
+                entity.id = UsURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
                 _apiresult = res.UpdateByEntity(entity);
             }
             // Runs on both paths and does not check the service result.

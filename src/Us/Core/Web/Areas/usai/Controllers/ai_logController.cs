@@ -80,7 +80,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         public IActionResult UsGetEntity()
         {
             // The id comes from the query string, not from the request body.
-            entity.id = UsKUURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
+            entity.id = UsURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
             _apiresult = res.GetEntityByEntity(entity);
             return KSControlTools.Ok(_apiresult);
         }
@@ -98,7 +98,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         public IActionResult UsUpdate()
         {
             // Lower-cased so the mode test ignores case.
-            string us = UsKUURLTools.UsGetURLParaCore("us", "").ToLower();
+            string us = UsURLTools.UsGetURLParaCore("us", "").ToLower();
             this.UsUserMVCToolsDictToEntityKU(entity, true);
             // Any other value, including a missing "us", adds a new log row.
             if (us != "usupdate")
@@ -112,7 +112,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
             {
                 sModeInfo = UsConst.sHTMLEditstr + sModeName + "[" + entity.questioncontent + "]";
                 // Set after the body is mapped, so the URL id wins over any id in the body.
-                entity.id = UsKUURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
+                entity.id = UsURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
                 _apiresult = res.UpdateByEntity(entity);
             }
             // Runs on both paths whatever the service returned.

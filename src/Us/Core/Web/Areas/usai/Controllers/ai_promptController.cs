@@ -79,7 +79,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         /// </summary>
         public IActionResult UsGetEntity()
         {
-            entity.id = UsKUURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
+            entity.id = UsURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
             _apiresult = res.GetEntityByEntity(entity);
             //返回结果集
             return KSControlTools.Ok(_apiresult);
@@ -96,7 +96,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         [ProducesResponseType(typeof(APIResult), StatusCodes.Status200OK)]
         public IActionResult UsUpdate()
         {
-            string us = UsKUURLTools.UsGetURLParaCore("us", "").ToLower();
+            string us = UsURLTools.UsGetURLParaCore("us", "").ToLower();
             // The entity is filled from the request before branching, so the log text below shows
             // the submitted promptname in both cases.
             base.UsUserMVCToolsDictToEntityKU(entity, true);
@@ -114,7 +114,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
             {
                 sModeInfo = UsConst.sHTMLEditstr + sModeName + "[" + entity.promptname + "]";
                 //取实体
-                entity.id = UsKUURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
+                entity.id = UsURLTools.UsGetURLParaCore("id", "").Ext_ToInt();
                 _apiresult = res.UpdateByEntity(entity);
             }
 
