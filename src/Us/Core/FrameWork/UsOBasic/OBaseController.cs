@@ -87,15 +87,5 @@ namespace Us.Core.FrameWork.UsOBasic
             values.AddRange(UsURLTools.UsBodyValues());
             UsEntityTools.ToEntity(entity, values);
         }
-
-        protected void UsUserMVCToolsDictToEntityKU(object entity, bool bQuery)
-        {
-            UsUserMVCToolsDictToEntity(entity, bQuery);
-        }
-
-        protected void UsUserMVCToolsDictToEntityRTM(object entity, bool bQuery = false)
-        {
-            UsUserMVCToolsDictToEntity(entity, bQuery);
-        }
     }
 }

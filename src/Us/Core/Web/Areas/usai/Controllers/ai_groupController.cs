@@ -100,7 +100,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         {
             // Lower-cased so the mode test ignores case, e.g. "UsUpdate" still means update.
             string us = UsURLTools.UsGetURLParaCore("us", "").ToLower();
-            this.UsUserMVCToolsDictToEntityKU(entity, true);
+            this.UsUserMVCToolsDictToEntity(entity, true);
             // Any other value, including a missing "us", takes the add path.
             if (us != "usupdate")
             {
@@ -132,7 +132,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         {
             // The body is mapped into the base class's delete object, which is what the service
             // deletes by.
-            this.UsUserMVCToolsDictToEntityKU(kss_del_entity, true);
+            this.UsUserMVCToolsDictToEntity(kss_del_entity, true);
             _apiresult = res.DeleteByEntity(kss_del_entity);
             sModeInfo = UsConst.sHTMLDetelestr + sModeName + "[" + kss_del_entity.id + "]";
             this.LogKss(_funcKey, sModeInfo, entity);

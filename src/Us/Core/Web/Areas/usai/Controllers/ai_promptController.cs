@@ -99,7 +99,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
             string us = UsURLTools.UsGetURLParaCore("us", "").ToLower();
             // The entity is filled from the request before branching, so the log text below shows
             // the submitted promptname in both cases.
-            base.UsUserMVCToolsDictToEntityKU(entity, true);
+            base.UsUserMVCToolsDictToEntity(entity, true);
 
             // The value is lowercased, so "UsUpdate" also counts as an update. Any other value,
             // including a missing one, which reads as "", makes this an add.
@@ -134,7 +134,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         [ProducesResponseType(typeof(APIResult), StatusCodes.Status200OK)]
         public IActionResult UsDelete()
         {
-            base.UsUserMVCToolsDictToEntityKU(kss_del_entity, true);
+            base.UsUserMVCToolsDictToEntity(kss_del_entity, true);
             _apiresult = res.DeleteByEntity(kss_del_entity);
             sModeInfo = UsConst.sHTMLDetelestr + sModeName + "[" + kss_del_entity.id + "]";
 

@@ -71,7 +71,7 @@ namespace Us.Core.Web.Areas.usconfig.Controllers
             KAIAgentEntity opara = new KAIAgentEntity();
             // Fills the new entity from the submitted form values; fields missing from the request
             // keep their default values.
-            UsUserMVCToolsDictToEntityRTM(opara);
+            UsUserMVCToolsDictToEntity(opara);
             _apiresult.result = KBasicConfigTools.Us_Core_AiAgent_Config_Save(opara);
 
             // The log entry is written whether the save succeeded or not, and it records the

@@ -60,7 +60,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         private KSuggestionMain GetEntity()
         {
             KSuggestion_Para pl = new KSuggestion_Para();
-            UsUserMVCToolsDictToEntityRTM(pl);
+            UsUserMVCToolsDictToEntity(pl);
             pl.search = UsSQLCharSearchBad.UsSQLSearchBadCharV2(pl.search);
             pl.key = UsSQLCharSearchBad.UsSQLSearchBadCharV2(pl.key);
             pl.otherkey = UsSQLCharSearchBad.UsSQLSearchBadCharV2_In(pl.otherkey);

@@ -161,7 +161,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         public IActionResult UsEditTreeMoveSave()
         {
             ZtreeMoveSaveEntity sub = new ZtreeMoveSaveEntity();
-            UsUserMVCToolsDictToEntityRTM(sub, true);
+            UsUserMVCToolsDictToEntity(sub, true);
             APIResult s = tree.UsEditTreeMoveSave(sub);
             USTemp = UsJSONTools.UsReturnAPIResult(s, UsDateToolsFormat.YearToTime);
             return Content(USTemp);
