@@ -47,16 +47,16 @@ namespace Us.Core.Web.Tests
             Assert.Single(page.dt.Rows);
             Assert.Equal("n1", page.dt.Rows[0]["tname"]);
 
-            TB_PKB_Tree e = (TB_PKB_Tree)res.V5_GetEntityByEntityObj(new TB_PKB_Tree() { sTName = "n2" }).data;
+            TB_PKB_Tree e = (TB_PKB_Tree)res.GetEntityByEntity(new TB_PKB_Tree() { sTName = "n2" }).data;
             e.sDescription = "changed";
             e.sTName = null;
             Assert.Equal(0, res.UpdateByEntity(e).result);
-            TB_PKB_Tree got = (TB_PKB_Tree)res.V5_GetEntityByEntityObj(new TB_PKB_Tree() { iID = e.iID }).data;
+            TB_PKB_Tree got = (TB_PKB_Tree)res.GetEntityByEntity(new TB_PKB_Tree() { iID = e.iID }).data;
             Assert.Equal("changed", got.sDescription);
             Assert.Equal("n2", got.sTName);
 
             Assert.Equal(0, res.DeleteByEntity(new TB_PKB_Tree() { iID = e.iID }).result);
-            Assert.Null(res.V5_GetEntityByEntityObj(new TB_PKB_Tree() { iID = e.iID }).data);
+            Assert.Null(res.GetEntityByEntity(new TB_PKB_Tree() { iID = e.iID }).data);
             Assert.Equal(-1, res.DeleteByEntity(new TB_PKB_Tree() { iID = e.iID }).result);
         }
 

@@ -130,12 +130,7 @@ namespace Us.Core.FrameWork
             });
         }
 
-        public APIResult GetEntityByEntitySQL(T entity)
-        {
-            return V5_GetEntityByEntityObj(entity);
-        }
-
-        public APIResult V5_GetEntityByEntityObj(T entity)
+        public APIResult GetEntityByEntity(T entity)
         {
             return Run(() =>
             {
@@ -222,11 +217,6 @@ namespace Us.Core.FrameWork
                 List<TEntity> rows = dt.Rows.Cast<DataRow>().Select(r => (TEntity)db.DataRowToEntity(r, Activator.CreateInstance<TEntity>())).ToList();
                 return new APIResult() { data = new APIResultKTList<TEntity>() { count = p.count, data = rows } };
             });
-        }
-
-        public APIResult GetEntityByEntity(TEntity entity)
-        {
-            return V5_GetEntityByEntityObj(entity);
         }
 
         public APIResult DeleteByEntity(dto_entity_delete entity)

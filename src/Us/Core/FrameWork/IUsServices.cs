@@ -10,8 +10,7 @@ namespace Us.Core.FrameWork
     {
         APIResult GetList(T entity, ref UsPage page);
         APIResult GetList(UsOtherKey key, T entity, ref UsPage page);
-        APIResult GetEntityByEntitySQL(T entity);
-        APIResult V5_GetEntityByEntityObj(T entity);
+        APIResult GetEntityByEntity(T entity);
         APIResult AddByEntity(T entity);
         APIResult UpdateByEntity(T entity);
         APIResult DeleteByEntity(T entity);

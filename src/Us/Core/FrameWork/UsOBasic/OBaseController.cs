@@ -37,7 +37,7 @@ namespace Us.Core.FrameWork.UsOBasic
             if (!string.IsNullOrEmpty(sToken))
             {
                 IBLLService<TB_UserToken> res = HttpContext.RequestServices.GetRequiredService<IBLLService<TB_UserToken>>();
-                LoginUserInfo = res.V5_GetEntityByEntityObj(new TB_UserToken() { token = sToken }).data as TB_UserToken;
+                LoginUserInfo = res.GetEntityByEntity(new TB_UserToken() { token = sToken }).data as TB_UserToken;
             }
             bool bValid = LoginUserInfo != null && LoginUserInfo.tstate == UsTokenState.Available && LoginUserInfo.tendtime > UsKDateTools.Now();
             if (bValid)

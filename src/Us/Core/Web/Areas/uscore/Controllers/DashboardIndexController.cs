@@ -55,7 +55,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         {
             string sC = LoginUserInfo.userid + "-1";
             entity.sCKey = sC;
-            entity = (TB_SysCollection)res.GetEntityByEntitySQL(entity).data;
+            entity = (TB_SysCollection)res.GetEntityByEntity(entity).data;
             string sdefIDs = "1574,1575,1576,1577,1578,1579,1515,1504";
             sdefIDs = "";
             if (entity != null &&

@@ -95,7 +95,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         public IActionResult UsGetEntity()
         {
             KPblTools.UrlParaEntity(entity);
-            _apiresult = res.V5_GetEntityByEntityObj(entity);
+            _apiresult = res.GetEntityByEntity(entity);
             return Content(_apiresult.ToJSONString());
         }
         /// <summary>
