@@ -147,7 +147,7 @@ namespace Us.Core.FrameWork.UsTools
         /// </summary>
         public static IActionResult Ok(object value)
         {
-            return new ContentResult() { Content = UsJSONTools.SerializeObject(value), ContentType = "application/json; charset=utf-8", StatusCode = 200 };
+            return new ContentResult() { Content = UsJSONTools.SerializeObject(value), ContentType = "application/json; charset=utf-8", StatusCode = StatusCodes.Status200OK };
         }
 
         /// <summary>

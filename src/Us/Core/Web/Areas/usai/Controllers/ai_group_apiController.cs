@@ -54,7 +54,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         [SwaggerExport("AI功能")]
         [SwaggerQueryParameters(typeof(tb_ai_group_api_dto_search))]
         [SwaggerQueryParameters(typeof(dto_entity_page))]
-        [ProducesResponseType(typeof(APIResultKTList<tb_ai_group_api_dto_search_response>), 200)]
+        [ProducesResponseType(typeof(APIResultKTList<tb_ai_group_api_dto_search_response>), StatusCodes.Status200OK)]
         public IActionResult USGetList()
         {
             //对象赋值 begin
@@ -77,7 +77,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         [HttpPost]
         [SwaggerExport("AI功能")]
         [SwaggerQueryParameters(typeof(tb_ai_group_api_dto_get))]
-        [ProducesResponseType(typeof(APIResultKT<tb_ai_group_api_dto_get_response>), 200)]
+        [ProducesResponseType(typeof(APIResultKT<tb_ai_group_api_dto_get_response>), StatusCodes.Status200OK)]
         public IActionResult UsGetEntity()
         {
             // The id comes from the query string, not from the request body.
@@ -95,7 +95,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         [SwaggerExport("AI功能")]
         [SwaggerQueryParameters(typeof(tb_ai_group_api_dto_get))]
         [SwaggerRequestBody(typeof(tb_ai_group_api_dto_get_response), "请求体")]
-        [ProducesResponseType(typeof(APIResult), 200)]
+        [ProducesResponseType(typeof(APIResult), StatusCodes.Status200OK)]
         public IActionResult UsUpdate()
         {
             // Lower-cased so the mode test ignores case, e.g. "USUPDATE" still means update.
@@ -128,7 +128,7 @@ namespace Us.Core.Web.Areas.usai.Controllers
         [HttpPost]
         [SwaggerExport("AI功能")]
         [SwaggerRequestBody(typeof(dto_entity_delete), "请求体")]
-        [ProducesResponseType(typeof(APIResult), 200)]
+        [ProducesResponseType(typeof(APIResult), StatusCodes.Status200OK)]
         public IActionResult UsDelete()
         {
             // The body is mapped into the base class's delete object, which is what the service

@@ -143,8 +143,8 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         public IActionResult UsEditTreeSelect()
         {
             entity = (TB_PKB_Tree)UsURLTools.UsURLToObject(entity, ref pPage, true);
-            // Key starts at 0 on every call and becomes All only when the tree-select okey is "2".
-            Key.Key = 0;
+            // Key starts at _nl on every call and becomes All only when the tree-select okey is "2".
+            Key.Key = UsEnumOtherKey._nl;
             UsTreeSelectPara para = KControlTools.UsURLTreeSelectParaGet();
             if (para.okey == "2")
             {
