@@ -73,22 +73,6 @@ namespace Us.Standard.UsTools
         }
 
         /// <summary>
-        /// A size for people: "512 B", "1.5 KB", "2.25 MB".
-        /// </summary>
-        public static string UsK_Tools_SizeFormat(long size)
-        {
-            string[] units = { "B", "KB", "MB", "GB" };
-            double d = size;
-            int i = 0;
-            while (d >= 1024 && i < units.Length - 1)
-            {
-                d /= 1024;
-                i++;
-            }
-            return Math.Round(d, 2) + " " + units[i];
-        }
-
-        /// <summary>
         /// The upload answer's item: the key, the original name, the size in bytes, the web path
         /// and the extension.
         /// </summary>

@@ -61,9 +61,8 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         public IActionResult UploadData(IFormFile file)
         {
             Us_Core_Upload_Set UsUpBase = KBasicConfigTools.Us_Core_Upload_Set_Config();
-            APIResult s = new APIResult();
             Us_Core_FileName pFileInfo = UsKUploadTools.UsK_FileInfo_Get(file.FileName);
-            s = UsKUploadTools.UsK_Upload_CheckFile_Ext(UsUpBase, pFileInfo);
+            APIResult s = UsKUploadTools.UsK_Upload_CheckFile_Ext(UsUpBase, pFileInfo);
             if (s.result != 0)
             {
                 return Json(s);
@@ -107,19 +106,18 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         public IActionResult UploadDataImagesFile(IFormFile file8)
         {
             Us_Core_Upload_Set UsUpBase = KBasicConfigTools.Us_Core_Upload_Set_Config();
-            APIResult s = new APIResult();
             string sfname = "p" + UsKDateTools.Now().ToString("yyyyMMddHHmmss") + ".png";
             Us_Core_FileName pFileInfo = UsKUploadTools.UsK_FileInfo_Get(sfname);
             string fullpath = UsKUploadTools.UsK_Upload_Save_PathGet(UsUpBase, LoginUserInfo, pFileInfo, "");
             pFileInfo.file_full_path = fullpath;
             string sfullpath = UsKMapPath.UsPath(fullpath);
             Stream fs = Request.Form.Files[0].OpenReadStream();
-            byte[] bbb = new byte[fs.Length];
+            byte[] buff = new byte[fs.Length];
             fs.Seek(0, SeekOrigin.Begin);
-            int i = fs.Read(bbb, 0, bbb.Length);
+            int i = fs.Read(buff, 0, buff.Length);
             FileStream fsp = new FileStream(sfullpath, FileMode.OpenOrCreate);
             BinaryWriter bw = new BinaryWriter(fsp);
-            bw.Write(bbb);
+            bw.Write(buff);
             bw.Close();
             bw.Dispose();
             fsp.Close();
@@ -127,9 +125,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
 
             string key = UsKGUIDTools.UsGetGUID(32).ToLower();
             long lFilesize = 0;
-            string sfs = "";
             UsKUploadTools.UsK_Tools_FileGetSize(UsUpBase, sfullpath, ref lFilesize);
-            sfs = UsKUploadTools.UsK_Tools_SizeFormat(lFilesize);
 
             UsKUploadResponse pData = new UsKUploadResponse();
             pData.result = 0;
@@ -190,7 +186,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 pResult.fileext = "";
                 pResult.akey = "";
                 //上传成功,UEditor返回格式
-                string s11 =
+                string sJson =
                  @"{
 ""state"": ""SUCCESS"",
 ""original"": """",
@@ -199,11 +195,11 @@ namespace Us.Core.Web.Areas.uscore.Controllers
 ""type"": ""{2}"",
 ""url"": ""{3}""
 }";
-                s11 = s11.Replace("{0}", pResult.filesize);
-                s11 = s11.Replace("{1}", JsonEncodedText.Encode(pResult.filename, UsJSONTools.Options.Encoder).ToString());
-                s11 = s11.Replace("{2}", pResult.fileext);
-                s11 = s11.Replace("{3}", pResult.filepath);
-                return Content(s11);
+                sJson = sJson.Replace("{0}", pResult.filesize);
+                sJson = sJson.Replace("{1}", JsonEncodedText.Encode(pResult.filename, UsJSONTools.Options.Encoder).ToString());
+                sJson = sJson.Replace("{2}", pResult.fileext);
+                sJson = sJson.Replace("{3}", pResult.filepath);
+                return Content(sJson);
             }
             else
             {
@@ -214,17 +210,16 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         [HttpPost]
         public IActionResult uploadfileblock(IFormFile file8)
         {
-            CDBUploadBlock pPage = new CDBUploadBlock();
-            pPage = (CDBUploadBlock)UsURLTools.UsURLToObject(pPage, ref this.pPage, true);
+            CDBUploadBlock pBlock = new CDBUploadBlock();
+            pBlock = (CDBUploadBlock)UsURLTools.UsURLToObject(pBlock, ref pPage, true);
             Us_Core_Upload_Set UsUpBase = KBasicConfigTools.Us_Core_Upload_Set_Config();
-            APIResult s = new APIResult();
-            Us_Core_FileName pFileInfo = UsKUploadTools.UsK_FileInfo_Get(pPage.sfname);
-            s = UsKUploadTools.UsK_Upload_CheckFile_Ext(UsUpBase, pFileInfo);
+            Us_Core_FileName pFileInfo = UsKUploadTools.UsK_FileInfo_Get(pBlock.sfname);
+            APIResult s = UsKUploadTools.UsK_Upload_CheckFile_Ext(UsUpBase, pFileInfo);
             if (s.result != 0)
             {
                 return Content(s.ToJSONString());
             }
-            s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, pPage.ssize.Ext_ToInt());
+            s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, pBlock.ssize.Ext_ToInt());
             if (s.result != 0)
             {
                 return Content(s.ToJSONString());
@@ -234,17 +229,14 @@ namespace Us.Core.Web.Areas.uscore.Controllers
 
             bool b = false;
             int itotal = 0;
-            long ifilesize = 0;
             int iindex = 0;
             UsKUploadResponse_Item rows = new UsKUploadResponse_Item();
             try
             {
 
-                string filename = pFileInfo.file_name;
-                string sguid = pPage.sguid;
-                itotal = pPage.stotal.Ext_ToInt();
-                iindex = pPage.sindex.Ext_ToInt();
-                ifilesize = (long)pPage.ssize.Ext_ToDouble();
+                string sguid = pBlock.sguid;
+                itotal = pBlock.stotal.Ext_ToInt();
+                iindex = pBlock.sindex.Ext_ToInt();
 
                 if (Request.Form.Files.Count < 1)
                 {
@@ -261,7 +253,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 {
                     throw new ArgumentException("sguid");
                 }
-                if (!string.IsNullOrEmpty(pPage.sdir) && !UsPathIsUnder(UsKMapPath.UsPath(UsUpBase.uploadbasepath), UsKMapPath.UsPath(UsUpBase.uploadbasepath + pPage.sdir)))
+                if (!string.IsNullOrEmpty(pBlock.sdir) && !UsPathIsUnder(UsKMapPath.UsPath(UsUpBase.uploadbasepath), UsKMapPath.UsPath(UsUpBase.uploadbasepath + pBlock.sdir)))
                 {
                     throw new ArgumentException("sdir");
                 }
@@ -295,9 +287,9 @@ namespace Us.Core.Web.Areas.uscore.Controllers
 
                     System.Threading.Thread.Sleep(100);
                     string sCustomPath = "";
-                    if (!string.IsNullOrEmpty(pPage.sdir))
+                    if (!string.IsNullOrEmpty(pBlock.sdir))
                     {
-                        sCustomPath = UsUpBase.uploadbasepath + pPage.sdir;
+                        sCustomPath = UsUpBase.uploadbasepath + pBlock.sdir;
                     }
                     string sfullpath = UsKUploadTools.UsK_Upload_Save_PathGet(UsUpBase, LoginUserInfo, pFileInfo, sCustomPath);
                     pFileInfo.file_full_path = sfullpath;
@@ -309,12 +301,9 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                         for (int i1 = 1; i1 <= itotal; i1++)
                         {
                             savepath = UsKMapPath.UsPathCombine(pPath, "/" + i1 + bakext);
-                            byte[] iiBuf = System.IO.File.ReadAllBytes(savepath);
-                            fsr.Write(iiBuf, 0, iiBuf.Length);
-                            iiBuf = null;
+                            byte[] cbuff = System.IO.File.ReadAllBytes(savepath);
+                            fsr.Write(cbuff, 0, cbuff.Length);
                         }
-                        fsr.Close();
-                        fsr.Dispose();
                         #endregion
                     }
 
@@ -322,7 +311,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                     s.result = 0;
 
                     //完成,返回数据
-                    rows = UsKUploadTools.UsK_Tools_CreateResponse(pFileInfo, (long)pPage.ssize.Ext_ToDouble(), pPage.sguid);
+                    rows = UsKUploadTools.UsK_Tools_CreateResponse(pFileInfo, (long)pBlock.ssize.Ext_ToDouble(), pBlock.sguid);
                     //写入上传记录
                     UploadSaveDB(ref rows);
                     s.data = rows;
@@ -349,28 +338,28 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         }
         public IActionResult uploadfileblockui(IFormFile file8)
         {
-            CDBUploadBlock pPage = new CDBUploadBlock();
-            pPage = (CDBUploadBlock)UsURLTools.UsURLToObject(pPage, ref this.pPage, true);
-            pPage.sfname = UsURLTools.UsGetFormParaCore("fname", "", false);
-            pPage.stotal = UsURLTools.UsGetFormParaCore("total", "1", true);
-            pPage.ssize = UsURLTools.UsGetFormParaCore("size", "1", true);
-            pPage.sindex = UsURLTools.UsGetFormParaCore("index", "1", true);
+            CDBUploadBlock pBlock = new CDBUploadBlock();
+            pBlock = (CDBUploadBlock)UsURLTools.UsURLToObject(pBlock, ref pPage, true);
+            pBlock.sfname = UsURLTools.UsGetFormParaCore("fname", "", false);
+            pBlock.stotal = UsURLTools.UsGetFormParaCore("total", "1", true);
+            pBlock.ssize = UsURLTools.UsGetFormParaCore("size", "1", true);
+            pBlock.sindex = UsURLTools.UsGetFormParaCore("index", "1", true);
             Us_Core_Upload_Set UsUpBase = KBasicConfigTools.Us_Core_Upload_Set_Config();
             APIResult s = new APIResult();
-            string sfname = pPage.sfname;
+            string sfname = pBlock.sfname;
             if (string.IsNullOrEmpty(sfname))
             {
                 s.result = -1;
                 s.msg = KRC_Basic.CWeb_SelectUploadFile;
                 return Content(s.ToJSONString());
             }
-            Us_Core_FileName pFileInfo = UsKUploadTools.UsK_FileInfo_Get(pPage.sfname);
+            Us_Core_FileName pFileInfo = UsKUploadTools.UsK_FileInfo_Get(pBlock.sfname);
             s = UsKUploadTools.UsK_Upload_CheckFile_Ext(UsUpBase, pFileInfo);
             if (s.result != 0)
             {
                 return Content(s.ToJSONString());
             }
-            s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, pPage.ssize.Ext_ToInt());
+            s = UsKUploadTools.UsK_Upload_Check_Length(UsUpBase, pBlock.ssize.Ext_ToInt());
             if (s.result != 0)
             {
                 return Content(s.ToJSONString());
@@ -380,17 +369,14 @@ namespace Us.Core.Web.Areas.uscore.Controllers
 
             bool b = false;
             int itotal = 0;
-            long ifilesize = 0;
             int iindex = 0;
             UsKUploadResponse_Item rows = new UsKUploadResponse_Item();
             try
             {
 
-                string filename = pFileInfo.file_fullname;
-                string sguid = pPage.sguid;
-                itotal = pPage.stotal.Ext_ToInt();
-                iindex = pPage.sindex.Ext_ToInt();
-                ifilesize = (long)pPage.ssize.Ext_ToDouble();
+                string sguid = pBlock.sguid;
+                itotal = pBlock.stotal.Ext_ToInt();
+                iindex = pBlock.sindex.Ext_ToInt();
 
                 if (Request.Form.Files.Count < 1)
                 {
@@ -407,7 +393,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 {
                     throw new ArgumentException("sguid");
                 }
-                if (!string.IsNullOrEmpty(pPage.sdir) && !UsPathIsUnder(UsKMapPath.UsPath(UsUpBase.uploadbasepath), UsKMapPath.UsPath(UsUpBase.uploadbasepath + pPage.sdir)))
+                if (!string.IsNullOrEmpty(pBlock.sdir) && !UsPathIsUnder(UsKMapPath.UsPath(UsUpBase.uploadbasepath), UsKMapPath.UsPath(UsUpBase.uploadbasepath + pBlock.sdir)))
                 {
                     throw new ArgumentException("sdir");
                 }
@@ -441,9 +427,9 @@ namespace Us.Core.Web.Areas.uscore.Controllers
 
                     System.Threading.Thread.Sleep(100);
                     string sCustomPath = "";
-                    if (!string.IsNullOrEmpty(pPage.sdir))
+                    if (!string.IsNullOrEmpty(pBlock.sdir))
                     {
-                        sCustomPath = UsUpBase.uploadbasepath + pPage.sdir;
+                        sCustomPath = UsUpBase.uploadbasepath + pBlock.sdir;
                     }
                     string sfullpath = UsKUploadTools.UsK_Upload_Save_PathGet(UsUpBase, LoginUserInfo, pFileInfo, sCustomPath);
                     pFileInfo.file_full_path = sfullpath;
@@ -455,12 +441,9 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                         for (int i1 = 1; i1 <= itotal; i1++)
                         {
                             savepath = UsKMapPath.UsPathCombine(pPath, "/" + i1 + bakext);
-                            byte[] iiBuf = System.IO.File.ReadAllBytes(savepath);
-                            fsr.Write(iiBuf, 0, iiBuf.Length);
-                            iiBuf = null;
+                            byte[] cbuff = System.IO.File.ReadAllBytes(savepath);
+                            fsr.Write(cbuff, 0, cbuff.Length);
                         }
-                        fsr.Close();
-                        fsr.Dispose();
                         #endregion
                     }
 
@@ -468,7 +451,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                     s.result = 0;
 
                     //完成,返回数据
-                    rows = UsKUploadTools.UsK_Tools_CreateResponse(pFileInfo, (long)pPage.ssize.Ext_ToDouble(), pPage.sguid);
+                    rows = UsKUploadTools.UsK_Tools_CreateResponse(pFileInfo, (long)pBlock.ssize.Ext_ToDouble(), pBlock.sguid);
                     //写入上传记录
                     UploadSaveDB(ref rows);
                     //正式要返回的数据
