@@ -84,7 +84,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                             </div>
 ";
 
-            var bResult = res.UsGetDBTools().ExecuteSQL(sSQL, ref dt);
+            res.UsGetDBTools().ExecuteSQL(sSQL, ref dt);
             string sfunc = "";
             string sTempAll = "";
             string stemp = "";
@@ -116,8 +116,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                     }
                     else
                     {
-                        string st = "";
-                        st = entitymenu.sMNURL.ToLower();
+                        string st = entitymenu.sMNURL.ToLower();
                         if (st.IndexOf("?") < 0)
                         {
                             st = st + "?1=1";

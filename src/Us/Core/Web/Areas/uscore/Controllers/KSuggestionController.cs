@@ -35,7 +35,6 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         {
             KSuggestionMain entity = GetEntity();
             _apiresult = resSuggestion.GetDictSuggestion(entity, entity);
-            USTemp = UsJSONTools.SerializeObject(_apiresult);
             return Content(_apiresult.ToJSONString());
         }
         [UsAttr(AttrType.None)]
@@ -44,7 +43,6 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         {
             KSuggestionMain entity = GetEntity();
             _apiresult = resSuggestion.GetUserSuggestion(entity, entity);
-            USTemp = UsJSONTools.SerializeObject(_apiresult);
             return Content(_apiresult.ToJSONString());
         }
         [UsAttr(AttrType.None)]
@@ -53,7 +51,6 @@ namespace Us.Core.Web.Areas.uscore.Controllers
         {
             KSuggestionMain entity = GetEntity();
             _apiresult = resSuggestion.GetSelectSuggestion(entity, entity);
-            USTemp = UsJSONTools.SerializeObject(_apiresult);
             return Content(_apiresult.ToJSONString());
         }
 

@@ -48,7 +48,7 @@ namespace Us.Core.Web.Areas.ush5.Controllers
         /// </summary>
         public void UsErrorCode()
         {
-            string snp = UsURLTools.UsGetURLParaCore("id", "0"); ;
+            string snp = UsURLTools.UsGetURLParaCore("id", "0");
             // A missing id falls back to "0" before conversion.
             int inp = UsKExten.Ext_ToInt(snp);
 
