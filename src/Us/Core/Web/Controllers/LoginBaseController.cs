@@ -87,7 +87,7 @@ namespace Us.Core.Web.Controllers
             }
 
             UsAppSetting EAS = KControlTools.UsGetBasicConfig();
-            bool bIsB = true;
+            bool bIsRun = true;
 
             // In API-only mode no page is served; callers get plain text instead of a view.
             if (EAS.SystemConfig.IsOnlyAPI)
@@ -108,7 +108,7 @@ namespace Us.Core.Web.Controllers
                 }
                 if (sCheck.IndexOf(sCheckF) >= 0)
                 {
-                    bIsB = true;
+                    bIsRun = true;
                 }
                 else
                 {
@@ -118,7 +118,7 @@ namespace Us.Core.Web.Controllers
 
             // Null means all checks passed and the caller should render its own view; any non-null
             // result must be returned as is.
-            if (bIsB)
+            if (bIsRun)
             {
                 return null;
             }
