@@ -87,7 +87,7 @@ namespace Us.Core.Web.Areas.uscore.Controllers
             res.UsGetDBTools().ExecuteSQL(sSQL, ref dt);
             string sfunc = "";
             string sTempAll = "";
-            string stemp = "";
+            string sattr = "";
             string slink = "";
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -98,14 +98,14 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                 {
                     entitymenu.sLarryIcon = "&#xe6cc;";
                 }
-                stemp = "";
+                sattr = "";
                 //获取链接菜单点击连接
                 {
                     entitymenu.sMGUID = entitymenu.sMGUID.Replace("-", "");
                     if (entitymenu.sMTarget == "_blank")
                     {
                         //菜单目标是blank，直接跳转新页面
-                        stemp = "target=\"_blank\" ";
+                        sattr = "target=\"_blank\" ";
                         string st = entitymenu.sMNURL.ToLower();
                         if (st.IndexOf("?") < 0)
                         {
@@ -123,15 +123,15 @@ namespace Us.Core.Web.Areas.uscore.Controllers
                         }
                         st = st + "&menuid=" + entitymenu.sMGUID + "&icon=" + entitymenu.sLarryIcon.Replace("&#", "");
                         slink = "javascript:void(0)";
-                        stemp = "usdata=\"{'name':'{0}','url':'{1}','usicon':'{2}'}\"";
-                        stemp = stemp.Replace("{0}", entitymenu.sMenuName).Replace("{1}", st).Replace("{2}", entitymenu.sLarryIcon);
+                        sattr = "usdata=\"{'name':'{0}','url':'{1}','usicon':'{2}'}\"";
+                        sattr = sattr.Replace("{0}", entitymenu.sMenuName).Replace("{1}", st).Replace("{2}", entitymenu.sLarryIcon);
                     }
                 }
                 sfunc = sTemp;
                 sfunc = sfunc.Replace("{0}", entitymenu.sLarryIcon)
                     .Replace("{1}", entitymenu.sMenuName)
                     .Replace("{2}", slink)
-                    .Replace("{3}", stemp);
+                    .Replace("{3}", sattr);
 
                 sTempAll = sTempAll + sfunc;
             }
